@@ -2091,3 +2091,992 @@ public delegate void StockIfInPhaseGetBackCompletedEventHandler(object sender, S
 public delegate void StockIfInPhaseGetCompletedEventHandler(object sender, StockIfInPhaseGetCompletedEventArgs e);
 
 public delegate void WritePrintLogCompletedEventHandler(object sender, WritePrintLogCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class BrandInPhase_GroupBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal BrandInPhase_GroupBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class BrandInPhase_GroupGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal BrandInPhase_GroupGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class BrandInPhase_GroupInCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal BrandInPhase_GroupInCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class BrandInPhaseBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal BrandInPhaseBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class BrandInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal BrandInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class CancelRegCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal CancelRegCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public string Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (string) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class CatalogInPhaseBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal CatalogInPhaseBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class CatalogInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal CatalogInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class ClientPrint_AccBookCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal ClientPrint_AccBookCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public string Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (string) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class ClientPrintCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal ClientPrintCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class CusOrderInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal CusOrderInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class CusQuOrderInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal CusQuOrderInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class GetDeptLogoCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal GetDeptLogoCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class GetVerFlagCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal GetVerFlagCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class HelloWorldCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal HelloWorldCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public string Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (string) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class LeaveWordInPhaseInCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal LeaveWordInPhaseInCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class LeaveWordResultInPhaseBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal LeaveWordResultInPhaseBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class LeaveWordResultInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal LeaveWordResultInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class LoginCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal LoginCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public string Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (string) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class MessageBackInPhaseBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal MessageBackInPhaseBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class MessageBackInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal MessageBackInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class MessageInPhaseInCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal MessageInPhaseInCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class PriceGroupInPhaseBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal PriceGroupInPhaseBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class PriceGroupInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal PriceGroupInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class PrintDOCCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal PrintDOCCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class RegisterInPhaseInCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal RegisterInPhaseInCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class SaleSpecialInPhaseBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal SaleSpecialInPhaseBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class SaleSpecialInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal SaleSpecialInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StaffInPhaseBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StaffInPhaseBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StaffInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StaffInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StkCatalogInPhase_GroupBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StkCatalogInPhase_GroupBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StkCatalogInPhase_GroupGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StkCatalogInPhase_GroupGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StkCatalogInPhase_GroupInCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StkCatalogInPhase_GroupInCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StkPriceInPhaseBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StkPriceInPhaseBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StkPriceInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StkPriceInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StockIfInPhase_GroupDefineInCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StockIfInPhase_GroupDefineInCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StockIfInPhase_GroupGet1CompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StockIfInPhase_GroupGet1CompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StockIfInPhase_GroupGetBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StockIfInPhase_GroupGetBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StockIfInPhase_GroupGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StockIfInPhase_GroupGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StockIfInPhaseGet_DefineCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StockIfInPhaseGet_DefineCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StockIfInPhaseGetBackCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StockIfInPhaseGetBackCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public bool Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (bool) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class StockIfInPhaseGetCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal StockIfInPhaseGetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public DataSet Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (DataSet) this.results[0];
+        }
+    }
+}
+
+[GeneratedCode("wsdl", "4.0.30319.18020"), DebuggerStepThrough, DesignerCategory("code")]
+public class WritePrintLogCompletedEventArgs : AsyncCompletedEventArgs
+{
+    // Fields
+    private object[] results;
+
+    // Methods
+    internal WritePrintLogCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    // Properties
+    public string Result
+    {
+        get
+        {
+            base.RaiseExceptionIfNecessary();
+            return (string) this.results[0];
+        }
+    }
+}
