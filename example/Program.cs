@@ -1,5 +1,6 @@
 // Calls the WebSV web service: mono example/bin/Debug/net48/Example.exe [Url] user password
 using System;
+using System.Data;
 
 public static class Program
 {
@@ -13,5 +14,11 @@ public static class Program
         }
         Console.WriteLine(service.HelloWorld());
         Console.WriteLine("Login: \"" + service.Login(args[first], args[first + 1]) + "\"");
+        DataSet stock = service.StockIfInPhaseGet("", 10);
+        foreach (DataRow row in stock.Tables[0].Rows)
+        {
+            Console.WriteLine(string.Join("\t", row.ItemArray));
+        }
+        Console.WriteLine("Acknowledged: " + service.StockIfInPhaseGetBack(stock));
     }
 }

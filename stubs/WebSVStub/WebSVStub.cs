@@ -3,13 +3,16 @@
 // the seed file WebSV.xml beside it and kept while it runs. It does only what the client's
 // calls need; the first column of each table is the row's key.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Threading;
 
 public class WebSVStub
 {
     private readonly DataSet data = new DataSet();
+    private readonly Dictionary<string, HashSet<string>> marks = new Dictionary<string, HashSet<string>>();
 
     public WebSVStub(string seedFile)
     {
@@ -38,5 +41,94 @@ public class WebSVStub
     {
         DataRow staff = this.data.Tables["Staff"].Rows.Find(strUserID);
         return staff != null && (string) staff["Password"] == strPass ? (string) staff["StaffName"] : "";
+    }
+
+    public DataSet StockIfInPhaseGet(string strStartStk, int intRows) { return this.Get("Stock", strStartStk, intRows, this.Marks("ack", "Stock", ""), null); }
+    public bool StockIfInPhaseGetBack(DataSet dsTemp) { return this.Back("Stock", dsTemp, ""); }
+    public DataSet PriceGroupInPhaseGet(string strStart, int intRows) { return this.Get("PriceGroup", strStart, intRows, this.Marks("ack", "PriceGroup", ""), null); }
+    public bool PriceGroupInPhaseBack(DataSet dsTemp) { return this.Back("PriceGroup", dsTemp, ""); }
+    public DataSet StkPriceInPhaseGet(string strStart, int intRows) { return this.Get("StkPrice", strStart, intRows, this.Marks("ack", "StkPrice", ""), null); }
+    public bool StkPriceInPhaseBack(DataSet dsTemp) { return this.Back("StkPrice", dsTemp, ""); }
+    public DataSet SaleSpecialInPhaseGet(string strStart, int intRows) { return this.Get("SaleSpecial", strStart, intRows, this.Marks("ack", "SaleSpecial", ""), null); }
+    public bool SaleSpecialInPhaseBack(DataSet dsTemp) { return this.Back("SaleSpecial", dsTemp, ""); }
+    public DataSet CatalogInPhaseGet(string strStart, int intRows) { return this.Get("Catalog", strStart, intRows, this.Marks("ack", "Catalog", ""), null); }
+    public bool CatalogInPhaseBack(DataSet dsTemp) { return this.Back("Catalog", dsTemp, ""); }
+    public DataSet BrandInPhaseGet(string strStart, int intRows) { return this.Get("Brand", strStart, intRows, this.Marks("ack", "Brand", ""), null); }
+    public bool BrandInPhaseBack(DataSet dsTemp) { return this.Back("Brand", dsTemp, ""); }
+
+    // Staff per terminal: each terminal is a site of its own.
+    public DataSet StaffInPhaseGet(string strMacAddress) { return this.Get("Staff", "", int.MaxValue, this.Marks("ack", "Staff", strMacAddress), null); }
+    public bool StaffInPhaseBack(DataSet dsTemp, string strMacAddress) { return this.Back("Staff", dsTemp, strMacAddress); }
+
+    // Per web site: what the site carries, and what it has acknowledged.
+    public bool StockIfInPhase_GroupDefineIn(DataSet dsTemp) { return this.Mark("Stock", dsTemp, "carry", row => Convert.ToString(row[0]), 1); }
+    public bool StkCatalogInPhase_GroupIn(DataSet dsTemp) { return this.Mark("Catalog", dsTemp, "carry", row => Convert.ToString(row[0]), 1); }
+    public bool BrandInPhase_GroupIn(DataSet dsTemp) { return this.Mark("Brand", dsTemp, "carry", row => Convert.ToString(row[0]), 1); }
+    public DataSet StockIfInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Stock", strStartStk, intRows, this.Marks("ack", "Stock", strWebUrl), this.Marks("carry", "Stock", strWebUrl)); }
+    public DataSet StockIfInPhase_GroupGet1(string strStartStk, int intRows, string strWebUrl) { return this.StockIfInPhase_GroupGet(strStartStk, intRows, strWebUrl); }
+    public DataSet StkCatalogInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Catalog", strStartStk, intRows, this.Marks("ack", "Catalog", strWebUrl), this.Marks("carry", "Catalog", strWebUrl)); }
+    public DataSet BrandInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Brand", strStartStk, intRows, this.Marks("ack", "Brand", strWebUrl), this.Marks("carry", "Brand", strWebUrl)); }
+    public bool StockIfInPhase_GroupGetBack(DataSet dsTemp, string strWebUrl) { return this.Back("Stock", dsTemp, strWebUrl); }
+    public bool StkCatalogInPhase_GroupBack(DataSet dsTemp, string strWebUrl) { return this.Back("Catalog", dsTemp, strWebUrl); }
+    public bool BrandInPhase_GroupBack(DataSet dsTemp, string strWebUrl) { return this.Back("Brand", dsTemp, strWebUrl); }
+    public DataSet StockIfInPhaseGet_Define(string strStartStk, int intRows, string strWebAddress) { return this.Get("Stock", strStartStk, intRows, null, this.Marks("carry", "Stock", strWebAddress)); }
+
+    // The rows of a table whose key is at or after start (ordinal), in key order, at most rows of them:
+    // those that carried holds (all where it is null) and acked does not (all where it is null).
+    private DataSet Get(string table, string start, int rows, HashSet<string> acked, HashSet<string> carried)
+    {
+        DataTable result = this.data.Tables[table].Clone();
+        foreach (DataRow row in this.data.Tables[table].Rows.Cast<DataRow>().OrderBy(row => (string) row[0], StringComparer.Ordinal))
+        {
+            string key = (string) row[0];
+            if (result.Rows.Count < rows && string.CompareOrdinal(key, start) >= 0 && (acked == null || !acked.Contains(key)) && (carried == null || carried.Contains(key)))
+            {
+                result.ImportRow(row);
+            }
+        }
+        return Wrap(result);
+    }
+
+    // Acknowledges, for the site, the keys in the first column of dsTemp's first table.
+    private bool Back(string table, DataSet dsTemp, string site)
+    {
+        return this.Mark(table, dsTemp, "ack", row => site, 0);
+    }
+
+    // Adds the key in column keyColumn of each row of dsTemp's first table to the set of that kind
+    // for the row's site; true when every key is one of the table's.
+    private bool Mark(string table, DataSet dsTemp, string kind, Func<DataRow, string> siteOf, int keyColumn)
+    {
+        bool known = true;
+        foreach (DataRow row in dsTemp.Tables[0].Rows)
+        {
+            string key = Convert.ToString(row[keyColumn]);
+            if (this.data.Tables[table].Rows.Find(key) == null)
+            {
+                known = false;
+            }
+            else
+            {
+                this.Marks(kind, table, siteOf(row)).Add(key);
+            }
+        }
+        return known;
+    }
+
+    private HashSet<string> Marks(string kind, string table, string site)
+    {
+        string name = kind + "|" + table + "|" + site;
+        if (!this.marks.ContainsKey(name))
+        {
+            this.marks[name] = new HashSet<string>();
+        }
+        return this.marks[name];
+    }
+
+    private static DataSet Wrap(DataTable table)
+    {
+        DataSet result = new DataSet();
+        result.Tables.Add(table);
+        return result;
     }
 }
