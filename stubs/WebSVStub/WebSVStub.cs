@@ -73,6 +73,71 @@ public class WebSVStub
     public bool BrandInPhase_GroupBack(DataSet dsTemp, string strWebUrl) { return this.Back("Brand", dsTemp, strWebUrl); }
     public DataSet StockIfInPhaseGet_Define(string strStartStk, int intRows, string strWebAddress) { return this.Get("Stock", strStartStk, intRows, null, this.Marks("carry", "Stock", strWebAddress)); }
 
+    // Uploads, and the back office's answers to them.
+    public bool RegisterInPhaseIn(DataSet dsTemp) { return this.Append("Register", dsTemp); }
+    public bool LeaveWordInPhaseIn(DataSet dsTemp) { return this.Append("LeaveWord", dsTemp); }
+    public bool MessageInPhaseIn(DataSet dsTemp) { return this.Append("Message", dsTemp); }
+    public DataSet LeaveWordResultInPhaseGet(string strStart, int intRows) { return this.Get("LeaveWordResult", strStart, intRows, this.Marks("ack", "LeaveWordResult", ""), null); }
+    public bool LeaveWordResultInPhaseBack(DataSet dsTemp) { return this.Back("LeaveWordResult", dsTemp, ""); }
+    public DataSet MessageBackInPhaseGet(string strStart, int intRows) { return this.Get("MessageBack", strStart, intRows, this.Marks("ack", "MessageBack", ""), null); }
+    public bool MessageBackInPhaseBack(DataSet dsTemp) { return this.Back("MessageBack", dsTemp, ""); }
+
+    // Orders and quotations are stored under their kind of document, "SO" or "QU".
+    public DataSet CusOrderInPhaseGet(DataSet dsTemp) { return this.Order("SO", dsTemp); }
+    public DataSet CusQuOrderInPhaseGet(DataSet dsTemp) { return this.Order("QU", dsTemp); }
+
+    // strSP names the back office's own procedure; the stand-in reads its stored row instead.
+    public DataSet PrintDOC(string strCode, string strDocNo, string strStaffNo, string strSP) { return this.Document(strCode, strDocNo); }
+    public DataSet ClientPrint(string strCode, string strDocNo, string strStaffNo, string strSP) { return this.Document(strCode, strDocNo); }
+
+    public string ClientPrint_AccBook(string strDocCode, string strDocNo, string strStaffNo, string strParaValue)
+    {
+        DataSet document = this.Document(strDocCode, strDocNo);
+        return document.Tables[0].Rows.Count == 0 ? "" : document.GetXml();
+    }
+
+    public string WritePrintLog(string strDocCode, string strDocNo, string strStaffNo, string strType)
+    {
+        DataTable log = new DataTable("PrintLog");
+        log.Columns.Add("DocCode");
+        log.Columns.Add("DocNo");
+        log.Columns.Add("StaffNo");
+        log.Columns.Add("Type");
+        log.Rows.Add(strDocCode, strDocNo, strStaffNo, strType);
+        this.data.Merge(log);
+        return this.data.Tables["PrintLog"].Rows.Cast<DataRow>().Count(row => (string) row["DocCode"] == strDocCode && (string) row["DocNo"] == strDocNo).ToString();
+    }
+
+    public DataSet GetDeptLogo(string strDept)
+    {
+        DataTable logo = new DataTable("Dept");
+        logo.Columns.Add("DeptCode");
+        logo.Columns.Add("DeptName");
+        logo.Columns.Add("Logo", typeof(byte[]));
+        DataRow dept = this.data.Tables["Dept"].Rows.Find(strDept);
+        if (dept != null)
+        {
+            logo.Rows.Add(dept["DeptCode"], dept["DeptName"], Convert.FromBase64String((string) dept["Logo"]));
+        }
+        return Wrap(logo);
+    }
+
+    // The client's registration (licence) check: the stand-in always refuses it.
+    public DataSet GetVerFlag(string strSN, string strCardNo)
+    {
+        DataTable flag = new DataTable("VerFlag");
+        flag.Columns.Add("SN");
+        flag.Columns.Add("CardNo");
+        flag.Columns.Add("VerFlag");
+        flag.Rows.Add(strSN, strCardNo, "0");
+        return Wrap(flag);
+    }
+
+    public string CancelReg(string strCardNo)
+    {
+        return "Card " + strCardNo + " is not registered.";
+    }
+
     // The rows of a table whose key is at or after start (ordinal), in key order, at most rows of them:
     // those that carried holds (all where it is null) and acked does not (all where it is null).
     private DataSet Get(string table, string start, int rows, HashSet<string> acked, HashSet<string> carried)
@@ -113,6 +178,56 @@ public class WebSVStub
             }
         }
         return known;
+    }
+
+    // Appends the rows of dsTemp's first table to the table of that kind; false where it has none.
+    private bool Append(string table, DataSet dsTemp)
+    {
+        if (dsTemp.Tables.Count == 0 || dsTemp.Tables[0].Rows.Count == 0)
+        {
+            return false;
+        }
+        DataTable rows = dsTemp.Tables[0].Copy();
+        rows.TableName = table;
+        this.data.Merge(rows, false, MissingSchemaAction.Add);
+        return true;
+    }
+
+    // Stores each row of dsTemp's first table under a running document number of its own, and
+    // answers each row's first column with its DocNo.
+    private DataSet Order(string code, DataSet dsTemp)
+    {
+        DataTable rows = dsTemp.Tables[0].Copy(), numbers = new DataTable(code);
+        rows.TableName = code;
+        rows.Columns.Add("DocNo");
+        numbers.Columns.Add(rows.Columns[0].ColumnName);
+        numbers.Columns.Add("DocNo");
+        int count = this.data.Tables.Contains(code) ? this.data.Tables[code].Rows.Count : 0;
+        foreach (DataRow row in rows.Rows)
+        {
+            row["DocNo"] = code + (++count).ToString("0000");
+            numbers.Rows.Add(row[0], row["DocNo"]);
+        }
+        this.data.Merge(rows, false, MissingSchemaAction.Add);
+        return Wrap(numbers);
+    }
+
+    // The stored row of that kind of document and number; an empty table where there is none.
+    private DataSet Document(string code, string docNo)
+    {
+        if (!this.data.Tables.Contains(code))
+        {
+            return Wrap(new DataTable(code));
+        }
+        DataTable stored = this.data.Tables[code], found = stored.Clone();
+        foreach (DataRow row in stored.Rows)
+        {
+            if ((string) row["DocNo"] == docNo)
+            {
+                found.ImportRow(row);
+            }
+        }
+        return Wrap(found);
     }
 
     private HashSet<string> Marks(string kind, string table, string site)

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
 using Xunit;
@@ -102,14 +101,5 @@ public class DownloadTests : StandInTests
         StockIfInPhaseGetBackCompletedEventArgs args = await completed.Task;
         Assert.IsType<SoapException>(args.Error);
         Assert.ThrowsAny<Exception>(() => args.Result);
-    }
-
-    // Get from the first key, two rows; acknowledge them; Get again skips them.
-    private static void GetsBacksAndSkips(Func<string, int, DataSet> get, Func<DataSet, bool> back, params string[] keys)
-    {
-        DataSet page = get("", 2);
-        Assert.Equal(keys.Take(2), Keys(page));
-        Assert.True(back(page));
-        Assert.Equal(keys.Skip(2), Keys(get("", 10)));
     }
 }

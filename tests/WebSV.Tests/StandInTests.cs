@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using Xunit;
 
 // The tests' base: starts the stand-in once, in-process, on the prefix that new WebSV() reaches.
 public abstract class StandInTests
@@ -41,5 +42,14 @@ public abstract class StandInTests
     protected static string[] Keys(DataSet data)
     {
         return data.Tables[0].Rows.Cast<DataRow>().Select(row => (string) row[0]).ToArray();
+    }
+
+    // Get from the first key, two rows; acknowledge them; Get again skips them.
+    protected static void GetsBacksAndSkips(Func<string, int, DataSet> get, Func<DataSet, bool> back, params string[] keys)
+    {
+        DataSet page = get("", 2);
+        Assert.Equal(keys.Take(2), Keys(page));
+        Assert.True(back(page));
+        Assert.Equal(keys.Skip(2), Keys(get("", 10)));
     }
 }
