@@ -43,43 +43,43 @@ public class WebSVStub
         return staff != null && (string) staff["Password"] == strPass ? (string) staff["StaffName"] : "";
     }
 
-    public DataSet StockIfInPhaseGet(string strStartStk, int intRows) { return this.Get("Stock", strStartStk, intRows, this.Marks("ack", "Stock", ""), null); }
+    public DataSet StockIfInPhaseGet(string strStartStk, int intRows) { return this.Get("Stock", strStartStk, intRows, "", true, false); }
     public bool StockIfInPhaseGetBack(DataSet dsTemp) { return this.Back("Stock", dsTemp, ""); }
-    public DataSet PriceGroupInPhaseGet(string strStart, int intRows) { return this.Get("PriceGroup", strStart, intRows, this.Marks("ack", "PriceGroup", ""), null); }
+    public DataSet PriceGroupInPhaseGet(string strStart, int intRows) { return this.Get("PriceGroup", strStart, intRows, "", true, false); }
     public bool PriceGroupInPhaseBack(DataSet dsTemp) { return this.Back("PriceGroup", dsTemp, ""); }
-    public DataSet StkPriceInPhaseGet(string strStart, int intRows) { return this.Get("StkPrice", strStart, intRows, this.Marks("ack", "StkPrice", ""), null); }
+    public DataSet StkPriceInPhaseGet(string strStart, int intRows) { return this.Get("StkPrice", strStart, intRows, "", true, false); }
     public bool StkPriceInPhaseBack(DataSet dsTemp) { return this.Back("StkPrice", dsTemp, ""); }
-    public DataSet SaleSpecialInPhaseGet(string strStart, int intRows) { return this.Get("SaleSpecial", strStart, intRows, this.Marks("ack", "SaleSpecial", ""), null); }
+    public DataSet SaleSpecialInPhaseGet(string strStart, int intRows) { return this.Get("SaleSpecial", strStart, intRows, "", true, false); }
     public bool SaleSpecialInPhaseBack(DataSet dsTemp) { return this.Back("SaleSpecial", dsTemp, ""); }
-    public DataSet CatalogInPhaseGet(string strStart, int intRows) { return this.Get("Catalog", strStart, intRows, this.Marks("ack", "Catalog", ""), null); }
+    public DataSet CatalogInPhaseGet(string strStart, int intRows) { return this.Get("Catalog", strStart, intRows, "", true, false); }
     public bool CatalogInPhaseBack(DataSet dsTemp) { return this.Back("Catalog", dsTemp, ""); }
-    public DataSet BrandInPhaseGet(string strStart, int intRows) { return this.Get("Brand", strStart, intRows, this.Marks("ack", "Brand", ""), null); }
+    public DataSet BrandInPhaseGet(string strStart, int intRows) { return this.Get("Brand", strStart, intRows, "", true, false); }
     public bool BrandInPhaseBack(DataSet dsTemp) { return this.Back("Brand", dsTemp, ""); }
 
     // Staff per terminal: each terminal is a site of its own.
-    public DataSet StaffInPhaseGet(string strMacAddress) { return this.Get("Staff", "", int.MaxValue, this.Marks("ack", "Staff", strMacAddress), null); }
+    public DataSet StaffInPhaseGet(string strMacAddress) { return this.Get("Staff", "", int.MaxValue, strMacAddress, true, false); }
     public bool StaffInPhaseBack(DataSet dsTemp, string strMacAddress) { return this.Back("Staff", dsTemp, strMacAddress); }
 
     // Per web site: what the site carries, and what it has acknowledged.
-    public bool StockIfInPhase_GroupDefineIn(DataSet dsTemp) { return this.Mark("Stock", dsTemp, "carry", row => Convert.ToString(row[0]), 1); }
-    public bool StkCatalogInPhase_GroupIn(DataSet dsTemp) { return this.Mark("Catalog", dsTemp, "carry", row => Convert.ToString(row[0]), 1); }
-    public bool BrandInPhase_GroupIn(DataSet dsTemp) { return this.Mark("Brand", dsTemp, "carry", row => Convert.ToString(row[0]), 1); }
-    public DataSet StockIfInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Stock", strStartStk, intRows, this.Marks("ack", "Stock", strWebUrl), this.Marks("carry", "Stock", strWebUrl)); }
+    public bool StockIfInPhase_GroupDefineIn(DataSet dsTemp) { return this.Carry("Stock", dsTemp); }
+    public bool StkCatalogInPhase_GroupIn(DataSet dsTemp) { return this.Carry("Catalog", dsTemp); }
+    public bool BrandInPhase_GroupIn(DataSet dsTemp) { return this.Carry("Brand", dsTemp); }
+    public DataSet StockIfInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Stock", strStartStk, intRows, strWebUrl, true, true); }
     public DataSet StockIfInPhase_GroupGet1(string strStartStk, int intRows, string strWebUrl) { return this.StockIfInPhase_GroupGet(strStartStk, intRows, strWebUrl); }
-    public DataSet StkCatalogInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Catalog", strStartStk, intRows, this.Marks("ack", "Catalog", strWebUrl), this.Marks("carry", "Catalog", strWebUrl)); }
-    public DataSet BrandInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Brand", strStartStk, intRows, this.Marks("ack", "Brand", strWebUrl), this.Marks("carry", "Brand", strWebUrl)); }
+    public DataSet StkCatalogInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Catalog", strStartStk, intRows, strWebUrl, true, true); }
+    public DataSet BrandInPhase_GroupGet(string strStartStk, int intRows, string strWebUrl) { return this.Get("Brand", strStartStk, intRows, strWebUrl, true, true); }
     public bool StockIfInPhase_GroupGetBack(DataSet dsTemp, string strWebUrl) { return this.Back("Stock", dsTemp, strWebUrl); }
     public bool StkCatalogInPhase_GroupBack(DataSet dsTemp, string strWebUrl) { return this.Back("Catalog", dsTemp, strWebUrl); }
     public bool BrandInPhase_GroupBack(DataSet dsTemp, string strWebUrl) { return this.Back("Brand", dsTemp, strWebUrl); }
-    public DataSet StockIfInPhaseGet_Define(string strStartStk, int intRows, string strWebAddress) { return this.Get("Stock", strStartStk, intRows, null, this.Marks("carry", "Stock", strWebAddress)); }
+    public DataSet StockIfInPhaseGet_Define(string strStartStk, int intRows, string strWebAddress) { return this.Get("Stock", strStartStk, intRows, strWebAddress, false, true); }
 
     // Uploads, and the back office's answers to them.
     public bool RegisterInPhaseIn(DataSet dsTemp) { return this.Append("Register", dsTemp); }
     public bool LeaveWordInPhaseIn(DataSet dsTemp) { return this.Append("LeaveWord", dsTemp); }
     public bool MessageInPhaseIn(DataSet dsTemp) { return this.Append("Message", dsTemp); }
-    public DataSet LeaveWordResultInPhaseGet(string strStart, int intRows) { return this.Get("LeaveWordResult", strStart, intRows, this.Marks("ack", "LeaveWordResult", ""), null); }
+    public DataSet LeaveWordResultInPhaseGet(string strStart, int intRows) { return this.Get("LeaveWordResult", strStart, intRows, "", true, false); }
     public bool LeaveWordResultInPhaseBack(DataSet dsTemp) { return this.Back("LeaveWordResult", dsTemp, ""); }
-    public DataSet MessageBackInPhaseGet(string strStart, int intRows) { return this.Get("MessageBack", strStart, intRows, this.Marks("ack", "MessageBack", ""), null); }
+    public DataSet MessageBackInPhaseGet(string strStart, int intRows) { return this.Get("MessageBack", strStart, intRows, "", true, false); }
     public bool MessageBackInPhaseBack(DataSet dsTemp) { return this.Back("MessageBack", dsTemp, ""); }
 
     // Orders and quotations are stored under their kind of document, "SO" or "QU".
@@ -139,14 +139,15 @@ public class WebSVStub
     }
 
     // The rows of a table whose key is at or after start (ordinal), in key order, at most rows of them:
-    // those that carried holds (all where it is null) and acked does not (all where it is null).
-    private DataSet Get(string table, string start, int rows, HashSet<string> acked, HashSet<string> carried)
+    // where skipAcked, those that the site has not acknowledged; where carriedOnly, those that it carries.
+    private DataSet Get(string table, string start, int rows, string site, bool skipAcked, bool carriedOnly)
     {
         DataTable result = this.data.Tables[table].Clone();
+        HashSet<string> acked = this.Marks("ack", table, site), carried = this.Marks("carry", table, site);
         foreach (DataRow row in this.data.Tables[table].Rows.Cast<DataRow>().OrderBy(row => (string) row[0], StringComparer.Ordinal))
         {
             string key = (string) row[0];
-            if (result.Rows.Count < rows && string.CompareOrdinal(key, start) >= 0 && (acked == null || !acked.Contains(key)) && (carried == null || carried.Contains(key)))
+            if (result.Rows.Count < rows && string.CompareOrdinal(key, start) >= 0 && (!skipAcked || !acked.Contains(key)) && (!carriedOnly || carried.Contains(key)))
             {
                 result.ImportRow(row);
             }
@@ -158,6 +159,13 @@ public class WebSVStub
     private bool Back(string table, DataSet dsTemp, string site)
     {
         return this.Mark(table, dsTemp, "ack", row => site, 0);
+    }
+
+    // Stores, for the site in the first column of each row of dsTemp's first table, that it carries
+    // the key in the second.
+    private bool Carry(string table, DataSet dsTemp)
+    {
+        return this.Mark(table, dsTemp, "carry", row => Convert.ToString(row[0]), 1);
     }
 
     // Adds the key in column keyColumn of each row of dsTemp's first table to the set of that kind
