@@ -2,6 +2,8 @@
 // A small SOAP 1.1 server on HttpListener: it answers the WebSV client's calls from the
 // stand-in's own in-memory data (WebSVStub), and does only what the client's calls need.
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Text;
@@ -15,6 +17,7 @@ public class SoapServer
     private const string Tempuri = "http://tempuri.org/";
     private readonly object service;
     private readonly HttpListener listener = new HttpListener();
+    private readonly Dictionary<string, XmlSerializer> serializers = new Dictionary<string, XmlSerializer>();
 
     public SoapServer(object service, string prefix)
     {
@@ -36,23 +39,30 @@ public class SoapServer
         while (true)
         {
             HttpListenerContext context = this.listener.GetContext();
-            using (HttpListenerResponse response = context.Response)
+            try
             {
-                this.Answer(context.Request, response);
+                using (HttpListenerResponse response = context.Response)
+                {
+                    this.Answer(context.Request, response);
+                }
+            }
+            catch (IOException)
+            {
+                // The client gave up (its Timeout, CancelAsync) before its answer: the next one is still served.
             }
         }
     }
 
     private void Answer(HttpListenerRequest request, HttpListenerResponse response)
     {
-        string action = request.Headers["SOAPAction"].Trim('"');
-        string name = action.Substring(action.LastIndexOf('/') + 1);
         StringBuilder text = new StringBuilder();
         XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true });
         writer.WriteStartElement("soap", "Envelope", Soap);
         writer.WriteStartElement("Body", Soap);
         try
         {
+            string action = request.Headers["SOAPAction"].Trim('"');
+            string name = action.Substring(action.LastIndexOf('/') + 1);
             XmlDocument envelope = new XmlDocument();
             envelope.Load(request.InputStream);
             XmlElement call = (XmlElement) envelope.GetElementsByTagName("Body", Soap)[0].FirstChild;
@@ -64,13 +74,13 @@ public class SoapServer
                 XmlElement element = call[parameters[i].Name, Tempuri];
                 if (element != null)
                 {
-                    XmlSerializer serializer = new XmlSerializer(parameters[i].ParameterType, new XmlRootAttribute(parameters[i].Name) { Namespace = Tempuri });
+                    XmlSerializer serializer = this.Serializer(parameters[i].ParameterType, parameters[i].Name);
                     arguments[i] = serializer.Deserialize(new XmlNodeReader(element));
                 }
             }
             object result = method.Invoke(this.service, arguments);
             writer.WriteStartElement(name + "Response", Tempuri);
-            new XmlSerializer(method.ReturnType, new XmlRootAttribute(name + "Result") { Namespace = Tempuri }).Serialize(writer, result);
+            this.Serializer(method.ReturnType, name + "Result").Serialize(writer, result);
             writer.WriteEndElement();
         }
         catch (Exception exception)
@@ -92,5 +102,17 @@ public class SoapServer
         response.ContentType = "text/xml; charset=utf-8";
         response.ContentLength64 = body.Length;
         response.OutputStream.Write(body, 0, body.Length);
+    }
+
+    // One serializer a type and element, made once: each new XmlSerializer with a root of its own
+    // generates an assembly that stays loaded for good, and every later call grows the server and slows it.
+    private XmlSerializer Serializer(Type type, string element)
+    {
+        string key = type.FullName + " " + element;
+        if (!this.serializers.ContainsKey(key))
+        {
+            this.serializers[key] = new XmlSerializer(type, new XmlRootAttribute(element) { Namespace = Tempuri });
+        }
+        return this.serializers[key];
     }
 }
