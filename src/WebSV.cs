@@ -1511,8 +1511,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.BrandInPhase_GroupBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            BrandInPhase_GroupBackCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            BrandInPhase_GroupBackCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.BrandInPhase_GroupBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1521,8 +1521,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.BrandInPhase_GroupGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            BrandInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            BrandInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.BrandInPhase_GroupGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1531,8 +1531,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.BrandInPhase_GroupInCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            BrandInPhase_GroupInCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupInCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            BrandInPhase_GroupInCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.BrandInPhase_GroupInCompleted(this, completedEventArgs1);
         }
     }
@@ -1541,8 +1541,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.BrandInPhaseBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            BrandInPhaseBackCompletedEventArgs completedEventArgs1 = new BrandInPhaseBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            BrandInPhaseBackCompletedEventArgs completedEventArgs1 = new BrandInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.BrandInPhaseBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1551,8 +1551,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.BrandInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            BrandInPhaseGetCompletedEventArgs completedEventArgs1 = new BrandInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            BrandInPhaseGetCompletedEventArgs completedEventArgs1 = new BrandInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.BrandInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1561,8 +1561,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.CancelRegCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            CancelRegCompletedEventArgs completedEventArgs1 = new CancelRegCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            CancelRegCompletedEventArgs completedEventArgs1 = new CancelRegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.CancelRegCompleted(this, completedEventArgs1);
         }
     }
@@ -1571,8 +1571,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.CatalogInPhaseBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            CatalogInPhaseBackCompletedEventArgs completedEventArgs1 = new CatalogInPhaseBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            CatalogInPhaseBackCompletedEventArgs completedEventArgs1 = new CatalogInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.CatalogInPhaseBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1581,8 +1581,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.CatalogInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            CatalogInPhaseGetCompletedEventArgs completedEventArgs1 = new CatalogInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            CatalogInPhaseGetCompletedEventArgs completedEventArgs1 = new CatalogInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.CatalogInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1591,8 +1591,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.ClientPrint_AccBookCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            ClientPrint_AccBookCompletedEventArgs completedEventArgs1 = new ClientPrint_AccBookCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            ClientPrint_AccBookCompletedEventArgs completedEventArgs1 = new ClientPrint_AccBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.ClientPrint_AccBookCompleted(this, completedEventArgs1);
         }
     }
@@ -1601,8 +1601,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.ClientPrintCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            ClientPrintCompletedEventArgs completedEventArgs1 = new ClientPrintCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            ClientPrintCompletedEventArgs completedEventArgs1 = new ClientPrintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.ClientPrintCompleted(this, completedEventArgs1);
         }
     }
@@ -1611,8 +1611,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.CusOrderInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            CusOrderInPhaseGetCompletedEventArgs completedEventArgs1 = new CusOrderInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            CusOrderInPhaseGetCompletedEventArgs completedEventArgs1 = new CusOrderInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.CusOrderInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1621,8 +1621,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.CusQuOrderInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            CusQuOrderInPhaseGetCompletedEventArgs completedEventArgs1 = new CusQuOrderInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            CusQuOrderInPhaseGetCompletedEventArgs completedEventArgs1 = new CusQuOrderInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.CusQuOrderInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1631,8 +1631,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.GetDeptLogoCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            GetDeptLogoCompletedEventArgs completedEventArgs1 = new GetDeptLogoCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            GetDeptLogoCompletedEventArgs completedEventArgs1 = new GetDeptLogoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.GetDeptLogoCompleted(this, completedEventArgs1);
         }
     }
@@ -1641,8 +1641,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.GetVerFlagCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            GetVerFlagCompletedEventArgs completedEventArgs1 = new GetVerFlagCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            GetVerFlagCompletedEventArgs completedEventArgs1 = new GetVerFlagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.GetVerFlagCompleted(this, completedEventArgs1);
         }
     }
@@ -1651,8 +1651,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.HelloWorldCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            HelloWorldCompletedEventArgs completedEventArgs1 = new HelloWorldCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            HelloWorldCompletedEventArgs completedEventArgs1 = new HelloWorldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.HelloWorldCompleted(this, completedEventArgs1);
         }
     }
@@ -1661,8 +1661,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.LeaveWordInPhaseInCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            LeaveWordInPhaseInCompletedEventArgs completedEventArgs1 = new LeaveWordInPhaseInCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            LeaveWordInPhaseInCompletedEventArgs completedEventArgs1 = new LeaveWordInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.LeaveWordInPhaseInCompleted(this, completedEventArgs1);
         }
     }
@@ -1671,8 +1671,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.LeaveWordResultInPhaseBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            LeaveWordResultInPhaseBackCompletedEventArgs completedEventArgs1 = new LeaveWordResultInPhaseBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            LeaveWordResultInPhaseBackCompletedEventArgs completedEventArgs1 = new LeaveWordResultInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.LeaveWordResultInPhaseBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1681,8 +1681,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.LeaveWordResultInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            LeaveWordResultInPhaseGetCompletedEventArgs completedEventArgs1 = new LeaveWordResultInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            LeaveWordResultInPhaseGetCompletedEventArgs completedEventArgs1 = new LeaveWordResultInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.LeaveWordResultInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1691,8 +1691,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.LoginCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            LoginCompletedEventArgs completedEventArgs1 = new LoginCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            LoginCompletedEventArgs completedEventArgs1 = new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.LoginCompleted(this, completedEventArgs1);
         }
     }
@@ -1701,8 +1701,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.MessageBackInPhaseBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            MessageBackInPhaseBackCompletedEventArgs completedEventArgs1 = new MessageBackInPhaseBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            MessageBackInPhaseBackCompletedEventArgs completedEventArgs1 = new MessageBackInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.MessageBackInPhaseBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1711,8 +1711,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.MessageBackInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            MessageBackInPhaseGetCompletedEventArgs completedEventArgs1 = new MessageBackInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            MessageBackInPhaseGetCompletedEventArgs completedEventArgs1 = new MessageBackInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.MessageBackInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1721,8 +1721,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.MessageInPhaseInCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            MessageInPhaseInCompletedEventArgs completedEventArgs1 = new MessageInPhaseInCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            MessageInPhaseInCompletedEventArgs completedEventArgs1 = new MessageInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.MessageInPhaseInCompleted(this, completedEventArgs1);
         }
     }
@@ -1731,8 +1731,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.PriceGroupInPhaseBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            PriceGroupInPhaseBackCompletedEventArgs completedEventArgs1 = new PriceGroupInPhaseBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            PriceGroupInPhaseBackCompletedEventArgs completedEventArgs1 = new PriceGroupInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.PriceGroupInPhaseBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1741,8 +1741,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.PriceGroupInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            PriceGroupInPhaseGetCompletedEventArgs completedEventArgs1 = new PriceGroupInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            PriceGroupInPhaseGetCompletedEventArgs completedEventArgs1 = new PriceGroupInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.PriceGroupInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1751,8 +1751,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.PrintDOCCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            PrintDOCCompletedEventArgs completedEventArgs1 = new PrintDOCCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            PrintDOCCompletedEventArgs completedEventArgs1 = new PrintDOCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.PrintDOCCompleted(this, completedEventArgs1);
         }
     }
@@ -1761,8 +1761,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.RegisterInPhaseInCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            RegisterInPhaseInCompletedEventArgs completedEventArgs1 = new RegisterInPhaseInCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            RegisterInPhaseInCompletedEventArgs completedEventArgs1 = new RegisterInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.RegisterInPhaseInCompleted(this, completedEventArgs1);
         }
     }
@@ -1771,8 +1771,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.SaleSpecialInPhaseBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            SaleSpecialInPhaseBackCompletedEventArgs completedEventArgs1 = new SaleSpecialInPhaseBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            SaleSpecialInPhaseBackCompletedEventArgs completedEventArgs1 = new SaleSpecialInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.SaleSpecialInPhaseBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1781,8 +1781,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.SaleSpecialInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            SaleSpecialInPhaseGetCompletedEventArgs completedEventArgs1 = new SaleSpecialInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            SaleSpecialInPhaseGetCompletedEventArgs completedEventArgs1 = new SaleSpecialInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.SaleSpecialInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1791,8 +1791,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StaffInPhaseBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StaffInPhaseBackCompletedEventArgs completedEventArgs1 = new StaffInPhaseBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StaffInPhaseBackCompletedEventArgs completedEventArgs1 = new StaffInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StaffInPhaseBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1801,8 +1801,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StaffInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StaffInPhaseGetCompletedEventArgs completedEventArgs1 = new StaffInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StaffInPhaseGetCompletedEventArgs completedEventArgs1 = new StaffInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StaffInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1811,8 +1811,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StkCatalogInPhase_GroupBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StkCatalogInPhase_GroupBackCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StkCatalogInPhase_GroupBackCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StkCatalogInPhase_GroupBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1821,8 +1821,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StkCatalogInPhase_GroupGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StkCatalogInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StkCatalogInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StkCatalogInPhase_GroupGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1831,8 +1831,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StkCatalogInPhase_GroupInCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StkCatalogInPhase_GroupInCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupInCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StkCatalogInPhase_GroupInCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StkCatalogInPhase_GroupInCompleted(this, completedEventArgs1);
         }
     }
@@ -1841,8 +1841,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StkPriceInPhaseBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StkPriceInPhaseBackCompletedEventArgs completedEventArgs1 = new StkPriceInPhaseBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StkPriceInPhaseBackCompletedEventArgs completedEventArgs1 = new StkPriceInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StkPriceInPhaseBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1851,8 +1851,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StkPriceInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StkPriceInPhaseGetCompletedEventArgs completedEventArgs1 = new StkPriceInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StkPriceInPhaseGetCompletedEventArgs completedEventArgs1 = new StkPriceInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StkPriceInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1861,8 +1861,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StockIfInPhase_GroupDefineInCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StockIfInPhase_GroupDefineInCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupDefineInCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StockIfInPhase_GroupDefineInCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupDefineInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StockIfInPhase_GroupDefineInCompleted(this, completedEventArgs1);
         }
     }
@@ -1871,8 +1871,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StockIfInPhase_GroupGet1Completed != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StockIfInPhase_GroupGet1CompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGet1CompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StockIfInPhase_GroupGet1CompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGet1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StockIfInPhase_GroupGet1Completed(this, completedEventArgs1);
         }
     }
@@ -1881,8 +1881,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StockIfInPhase_GroupGetBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StockIfInPhase_GroupGetBackCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGetBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StockIfInPhase_GroupGetBackCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGetBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StockIfInPhase_GroupGetBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1891,8 +1891,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StockIfInPhase_GroupGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StockIfInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StockIfInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StockIfInPhase_GroupGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1901,8 +1901,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StockIfInPhaseGet_DefineCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StockIfInPhaseGet_DefineCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGet_DefineCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StockIfInPhaseGet_DefineCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGet_DefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StockIfInPhaseGet_DefineCompleted(this, completedEventArgs1);
         }
     }
@@ -1911,8 +1911,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StockIfInPhaseGetBackCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StockIfInPhaseGetBackCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGetBackCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StockIfInPhaseGetBackCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGetBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StockIfInPhaseGetBackCompleted(this, completedEventArgs1);
         }
     }
@@ -1921,8 +1921,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.StockIfInPhaseGetCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            StockIfInPhaseGetCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGetCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            StockIfInPhaseGetCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.StockIfInPhaseGetCompleted(this, completedEventArgs1);
         }
     }
@@ -1931,8 +1931,8 @@ public class WebSV : SoapHttpClientProtocol
     {
         if (this.WritePrintLogCompleted != null)
         {
-            InvokeCompletedEventArgs objArray1 = (InvokeCompletedEventArgs) arg;
-            WritePrintLogCompletedEventArgs completedEventArgs1 = new WritePrintLogCompletedEventArgs(objArray1.Results, objArray1.Error, objArray1.Cancelled, objArray1.UserState);
+            InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
+            WritePrintLogCompletedEventArgs completedEventArgs1 = new WritePrintLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
             this.WritePrintLogCompleted(this, completedEventArgs1);
         }
     }
