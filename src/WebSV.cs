@@ -1512,8 +1512,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.BrandInPhase_GroupBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            BrandInPhase_GroupBackCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.BrandInPhase_GroupBackCompleted(this, completedEventArgs1);
+            this.BrandInPhase_GroupBackCompleted(this, new BrandInPhase_GroupBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1522,8 +1521,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.BrandInPhase_GroupGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            BrandInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.BrandInPhase_GroupGetCompleted(this, completedEventArgs1);
+            this.BrandInPhase_GroupGetCompleted(this, new BrandInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1532,8 +1530,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.BrandInPhase_GroupInCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            BrandInPhase_GroupInCompletedEventArgs completedEventArgs1 = new BrandInPhase_GroupInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.BrandInPhase_GroupInCompleted(this, completedEventArgs1);
+            this.BrandInPhase_GroupInCompleted(this, new BrandInPhase_GroupInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1542,8 +1539,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.BrandInPhaseBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            BrandInPhaseBackCompletedEventArgs completedEventArgs1 = new BrandInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.BrandInPhaseBackCompleted(this, completedEventArgs1);
+            this.BrandInPhaseBackCompleted(this, new BrandInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1552,8 +1548,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.BrandInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            BrandInPhaseGetCompletedEventArgs completedEventArgs1 = new BrandInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.BrandInPhaseGetCompleted(this, completedEventArgs1);
+            this.BrandInPhaseGetCompleted(this, new BrandInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1562,8 +1557,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.CancelRegCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            CancelRegCompletedEventArgs completedEventArgs1 = new CancelRegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.CancelRegCompleted(this, completedEventArgs1);
+            this.CancelRegCompleted(this, new CancelRegCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1572,8 +1566,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.CatalogInPhaseBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            CatalogInPhaseBackCompletedEventArgs completedEventArgs1 = new CatalogInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.CatalogInPhaseBackCompleted(this, completedEventArgs1);
+            this.CatalogInPhaseBackCompleted(this, new CatalogInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1582,8 +1575,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.CatalogInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            CatalogInPhaseGetCompletedEventArgs completedEventArgs1 = new CatalogInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.CatalogInPhaseGetCompleted(this, completedEventArgs1);
+            this.CatalogInPhaseGetCompleted(this, new CatalogInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1592,8 +1584,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.ClientPrint_AccBookCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            ClientPrint_AccBookCompletedEventArgs completedEventArgs1 = new ClientPrint_AccBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.ClientPrint_AccBookCompleted(this, completedEventArgs1);
+            this.ClientPrint_AccBookCompleted(this, new ClientPrint_AccBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1602,8 +1593,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.ClientPrintCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            ClientPrintCompletedEventArgs completedEventArgs1 = new ClientPrintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.ClientPrintCompleted(this, completedEventArgs1);
+            this.ClientPrintCompleted(this, new ClientPrintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1612,8 +1602,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.CusOrderInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            CusOrderInPhaseGetCompletedEventArgs completedEventArgs1 = new CusOrderInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.CusOrderInPhaseGetCompleted(this, completedEventArgs1);
+            this.CusOrderInPhaseGetCompleted(this, new CusOrderInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1622,8 +1611,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.CusQuOrderInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            CusQuOrderInPhaseGetCompletedEventArgs completedEventArgs1 = new CusQuOrderInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.CusQuOrderInPhaseGetCompleted(this, completedEventArgs1);
+            this.CusQuOrderInPhaseGetCompleted(this, new CusQuOrderInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1632,8 +1620,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.GetDeptLogoCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            GetDeptLogoCompletedEventArgs completedEventArgs1 = new GetDeptLogoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.GetDeptLogoCompleted(this, completedEventArgs1);
+            this.GetDeptLogoCompleted(this, new GetDeptLogoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1642,8 +1629,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.GetVerFlagCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            GetVerFlagCompletedEventArgs completedEventArgs1 = new GetVerFlagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.GetVerFlagCompleted(this, completedEventArgs1);
+            this.GetVerFlagCompleted(this, new GetVerFlagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1652,8 +1638,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.HelloWorldCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            HelloWorldCompletedEventArgs completedEventArgs1 = new HelloWorldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.HelloWorldCompleted(this, completedEventArgs1);
+            this.HelloWorldCompleted(this, new HelloWorldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1662,8 +1647,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.LeaveWordInPhaseInCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            LeaveWordInPhaseInCompletedEventArgs completedEventArgs1 = new LeaveWordInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.LeaveWordInPhaseInCompleted(this, completedEventArgs1);
+            this.LeaveWordInPhaseInCompleted(this, new LeaveWordInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1672,8 +1656,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.LeaveWordResultInPhaseBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            LeaveWordResultInPhaseBackCompletedEventArgs completedEventArgs1 = new LeaveWordResultInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.LeaveWordResultInPhaseBackCompleted(this, completedEventArgs1);
+            this.LeaveWordResultInPhaseBackCompleted(this, new LeaveWordResultInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1682,8 +1665,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.LeaveWordResultInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            LeaveWordResultInPhaseGetCompletedEventArgs completedEventArgs1 = new LeaveWordResultInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.LeaveWordResultInPhaseGetCompleted(this, completedEventArgs1);
+            this.LeaveWordResultInPhaseGetCompleted(this, new LeaveWordResultInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1692,8 +1674,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.LoginCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            LoginCompletedEventArgs completedEventArgs1 = new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.LoginCompleted(this, completedEventArgs1);
+            this.LoginCompleted(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1702,8 +1683,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.MessageBackInPhaseBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            MessageBackInPhaseBackCompletedEventArgs completedEventArgs1 = new MessageBackInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.MessageBackInPhaseBackCompleted(this, completedEventArgs1);
+            this.MessageBackInPhaseBackCompleted(this, new MessageBackInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1712,8 +1692,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.MessageBackInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            MessageBackInPhaseGetCompletedEventArgs completedEventArgs1 = new MessageBackInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.MessageBackInPhaseGetCompleted(this, completedEventArgs1);
+            this.MessageBackInPhaseGetCompleted(this, new MessageBackInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1722,8 +1701,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.MessageInPhaseInCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            MessageInPhaseInCompletedEventArgs completedEventArgs1 = new MessageInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.MessageInPhaseInCompleted(this, completedEventArgs1);
+            this.MessageInPhaseInCompleted(this, new MessageInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1732,8 +1710,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.PriceGroupInPhaseBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            PriceGroupInPhaseBackCompletedEventArgs completedEventArgs1 = new PriceGroupInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.PriceGroupInPhaseBackCompleted(this, completedEventArgs1);
+            this.PriceGroupInPhaseBackCompleted(this, new PriceGroupInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1742,8 +1719,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.PriceGroupInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            PriceGroupInPhaseGetCompletedEventArgs completedEventArgs1 = new PriceGroupInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.PriceGroupInPhaseGetCompleted(this, completedEventArgs1);
+            this.PriceGroupInPhaseGetCompleted(this, new PriceGroupInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1752,8 +1728,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.PrintDOCCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            PrintDOCCompletedEventArgs completedEventArgs1 = new PrintDOCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.PrintDOCCompleted(this, completedEventArgs1);
+            this.PrintDOCCompleted(this, new PrintDOCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1762,8 +1737,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.RegisterInPhaseInCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            RegisterInPhaseInCompletedEventArgs completedEventArgs1 = new RegisterInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.RegisterInPhaseInCompleted(this, completedEventArgs1);
+            this.RegisterInPhaseInCompleted(this, new RegisterInPhaseInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1772,8 +1746,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.SaleSpecialInPhaseBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            SaleSpecialInPhaseBackCompletedEventArgs completedEventArgs1 = new SaleSpecialInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.SaleSpecialInPhaseBackCompleted(this, completedEventArgs1);
+            this.SaleSpecialInPhaseBackCompleted(this, new SaleSpecialInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1782,8 +1755,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.SaleSpecialInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            SaleSpecialInPhaseGetCompletedEventArgs completedEventArgs1 = new SaleSpecialInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.SaleSpecialInPhaseGetCompleted(this, completedEventArgs1);
+            this.SaleSpecialInPhaseGetCompleted(this, new SaleSpecialInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1792,8 +1764,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StaffInPhaseBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StaffInPhaseBackCompletedEventArgs completedEventArgs1 = new StaffInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StaffInPhaseBackCompleted(this, completedEventArgs1);
+            this.StaffInPhaseBackCompleted(this, new StaffInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1802,8 +1773,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StaffInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StaffInPhaseGetCompletedEventArgs completedEventArgs1 = new StaffInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StaffInPhaseGetCompleted(this, completedEventArgs1);
+            this.StaffInPhaseGetCompleted(this, new StaffInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1812,8 +1782,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StkCatalogInPhase_GroupBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StkCatalogInPhase_GroupBackCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StkCatalogInPhase_GroupBackCompleted(this, completedEventArgs1);
+            this.StkCatalogInPhase_GroupBackCompleted(this, new StkCatalogInPhase_GroupBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1822,8 +1791,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StkCatalogInPhase_GroupGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StkCatalogInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StkCatalogInPhase_GroupGetCompleted(this, completedEventArgs1);
+            this.StkCatalogInPhase_GroupGetCompleted(this, new StkCatalogInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1832,8 +1800,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StkCatalogInPhase_GroupInCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StkCatalogInPhase_GroupInCompletedEventArgs completedEventArgs1 = new StkCatalogInPhase_GroupInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StkCatalogInPhase_GroupInCompleted(this, completedEventArgs1);
+            this.StkCatalogInPhase_GroupInCompleted(this, new StkCatalogInPhase_GroupInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1842,8 +1809,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StkPriceInPhaseBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StkPriceInPhaseBackCompletedEventArgs completedEventArgs1 = new StkPriceInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StkPriceInPhaseBackCompleted(this, completedEventArgs1);
+            this.StkPriceInPhaseBackCompleted(this, new StkPriceInPhaseBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1852,8 +1818,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StkPriceInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StkPriceInPhaseGetCompletedEventArgs completedEventArgs1 = new StkPriceInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StkPriceInPhaseGetCompleted(this, completedEventArgs1);
+            this.StkPriceInPhaseGetCompleted(this, new StkPriceInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1862,8 +1827,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StockIfInPhase_GroupDefineInCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StockIfInPhase_GroupDefineInCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupDefineInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StockIfInPhase_GroupDefineInCompleted(this, completedEventArgs1);
+            this.StockIfInPhase_GroupDefineInCompleted(this, new StockIfInPhase_GroupDefineInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1872,8 +1836,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StockIfInPhase_GroupGet1Completed != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StockIfInPhase_GroupGet1CompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGet1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StockIfInPhase_GroupGet1Completed(this, completedEventArgs1);
+            this.StockIfInPhase_GroupGet1Completed(this, new StockIfInPhase_GroupGet1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1882,8 +1845,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StockIfInPhase_GroupGetBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StockIfInPhase_GroupGetBackCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGetBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StockIfInPhase_GroupGetBackCompleted(this, completedEventArgs1);
+            this.StockIfInPhase_GroupGetBackCompleted(this, new StockIfInPhase_GroupGetBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1892,8 +1854,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StockIfInPhase_GroupGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StockIfInPhase_GroupGetCompletedEventArgs completedEventArgs1 = new StockIfInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StockIfInPhase_GroupGetCompleted(this, completedEventArgs1);
+            this.StockIfInPhase_GroupGetCompleted(this, new StockIfInPhase_GroupGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1902,8 +1863,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StockIfInPhaseGet_DefineCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StockIfInPhaseGet_DefineCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGet_DefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StockIfInPhaseGet_DefineCompleted(this, completedEventArgs1);
+            this.StockIfInPhaseGet_DefineCompleted(this, new StockIfInPhaseGet_DefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1912,8 +1872,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StockIfInPhaseGetBackCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StockIfInPhaseGetBackCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGetBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StockIfInPhaseGetBackCompleted(this, completedEventArgs1);
+            this.StockIfInPhaseGetBackCompleted(this, new StockIfInPhaseGetBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1922,8 +1881,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.StockIfInPhaseGetCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            StockIfInPhaseGetCompletedEventArgs completedEventArgs1 = new StockIfInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.StockIfInPhaseGetCompleted(this, completedEventArgs1);
+            this.StockIfInPhaseGetCompleted(this, new StockIfInPhaseGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -1932,8 +1890,7 @@ public class WebSV : SoapHttpClientProtocol
         if (this.WritePrintLogCompleted != null)
         {
             InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-            WritePrintLogCompletedEventArgs completedEventArgs1 = new WritePrintLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState);
-            this.WritePrintLogCompleted(this, completedEventArgs1);
+            this.WritePrintLogCompleted(this, new WritePrintLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
