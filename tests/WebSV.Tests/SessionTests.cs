@@ -58,8 +58,8 @@ public class SessionTests : StandInTests
         for (int i = 0; i < 200; i++)
         {
             WebSV cancelled = new WebSV();
-            cancelled.StockIfInPhaseGetAsync("", 10, i);
-            cancelled.CancelAsync(i);
+            cancelled.BeginStockIfInPhaseGet("", 10, null, null);
+            cancelled.Abort();
         }
         Assert.Equal("Hello World", this.service.HelloWorld());
     }
